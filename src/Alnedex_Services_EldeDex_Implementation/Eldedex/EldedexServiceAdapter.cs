@@ -1,10 +1,10 @@
 using System;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions;
 using AlneDex.Entities.EldeDex.Eldedex;
 using AlneDex.Services.EldeDex.Contracts.Eldedex;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlneDex.Services.EldeDex.Implementation.Eldedex
 {

@@ -10,13 +10,6 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SystemUtilities.Sql;
-using Fenlalio.CommonLibrary.Messaging.Async;
-using Fenlalio.CommonLibrary.Messaging.Email.Entities;
-using Fenlalio.CommonLibrary.BusinessTransactions.ErrorManagement.Messages;
-using Fenlalio.CommonLibrary.BusinessTransactions.ErrorManagement.Messages.Types;
-using AlneDex.Services.EldeDex.Implementation.Eldedex.Mapping;
-using AlneDex.Services.EldeDex.Contracts.Eldedex.Mapping;
-using AlneDex.Entities.EldeDex.Eldedex.Mapping;
 
 namespace AlneDex.Services.EldeDex.Implementation.Eldedex {
     [ServiceBehavior(ConcurrencyMode=ConcurrencyMode.Multiple, InstanceContextMode=InstanceContextMode.Single)]
@@ -70,14 +63,14 @@ namespace AlneDex.Services.EldeDex.Implementation.Eldedex {
             return result;
         }
 
-        public virtual AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryResponseMessage FenlalioCertificateQuery(AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryRequestMessage request) {
-            return base.Execute<AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryRequestMessage, AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryResponseMessage>(request, FenlalioCertificateQueryImplementation);
+        public virtual AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryResponseMessage VortalCertificateQuery(AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryRequestMessage request) {
+            return base.Execute<AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryRequestMessage, AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryResponseMessage>(request, VortalCertificateQueryImplementation);
         }
 
-        protected virtual AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryResponseMessage FenlalioCertificateQueryImplementation(AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryRequestMessage request) {
-            AlneDex.Services.EldeDex.Contracts.Eldedex.FenlalioCertificateQueryResponseMessage result = null;
+        protected virtual AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryResponseMessage VortalCertificateQueryImplementation(AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryRequestMessage request) {
+            AlneDex.Services.EldeDex.Contracts.Eldedex.VortalCertificateQueryResponseMessage result = null;
             using (RepositoryContext rc = new RepositoryContext()) {
-                using (FenlalioCertificateQueryBusinessTransaction bt = new FenlalioCertificateQueryBusinessTransaction(new Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo(request.Info), new Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo(request.Info), new Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo(request.Info))) {
+                using (VortalCertificateQueryBusinessTransaction bt = new VortalCertificateQueryBusinessTransaction(new Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo(request.Info), new Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo(request.Info), new Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo(request.Info))) {
                     bt.Input = EldedexServiceAdapter.Transform(request);
                     bt.Execute();
                     result = EldedexServiceAdapter.Transform(bt.Output);

@@ -1,0 +1,10 @@
+namespace AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions
+{
+    public class GetCertificateDataBusinessTransactionInput
+    {
+        public long? Id { get; set; }
+        public string UserCode { get; set; }
+        public string DocumentUID { get; set; }
+        public DocumentTypeEnum? DocumentType { get; set; }
+    }
+}

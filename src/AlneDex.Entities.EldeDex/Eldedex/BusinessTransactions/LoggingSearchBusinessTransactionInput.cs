@@ -1,0 +1,7 @@
+namespace AlneDex.Entities.EldeDex.Eldedex.BusinessTransactions
+{
+    public class LoggingSearchBusinessTransactionInput
+    {
+        public LoggingSearchQueryParameters QueryParameters { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.EldeDex.Contracts.Eldedex
+{
+    [DataContract]
+    public class GetPrivateKeyRequestMessage : RequestMessageBase
+    {
+        [DataMember]
+        public long? Id { get; set; }
+        [DataMember]
+        public string UserCode { get; set; }
+        [DataMember]
+        public string DocumentUID { get; set; }
+        [DataMember]
+        public DocumentTypeDataContract? DocumentType { get; set; }
+        [DataMember]
+        public string PPI { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.Serialization;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlneDex.Services.EldeDex.Contracts.Eldedex
+{
+    [DataContract]
+    public class LoggingCreateDataContract : DataContractBase
+    {
+        [DataMember]
+        public long Id { get; set; }
+        [DataMember]
+        public string UserCode { get; set; }
+        [DataMember]
+        public string UserDisplayName { get; set; }
+        [DataMember]
+        public string DocumentReference { get; set; }
+        [DataMember]
+        public string DocumentUID { get; set; }
+        [DataMember]
+        public DocumentTypeDataContract? DocumentType { get; set; }
+        [DataMember]
+        public ActionTypeLoggingDataContract ActionTypeLogging { get; set; }
+        [DataMember]
+        public string Description { get; set; }
+        [DataMember]
+        public DateTime LoggingDateTime { get; set; }
+    }
+}

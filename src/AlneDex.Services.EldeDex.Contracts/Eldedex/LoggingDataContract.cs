@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace AlneDex.Services.EldeDex.Contracts.Eldedex
+{
+    [DataContract]
+    public class LoggingDataContract : LoggingUpdateDataContract
+    {
+    }
+}
