@@ -75,6 +75,7 @@ namespace AlneDex.Services.EldeDex.Tests
 
             Assert.Equal(documentB, found.DocumentUID);
             Assert.Equal(userCode, found.CreatedBy);
+            Assert.Equal(1, found.VersionNumber);
             Assert.Null(Query(new VortalCertificateQueryQueryParametersDataContract { Id = found.Id }).Single().CreatedBy);
         }
 

@@ -52,6 +52,7 @@ namespace AlneDex.Services.EldeDex.Tests
             Assert.True(page.HasMoreEntities);
             Assert.Equal(2, page.Count);
             Assert.All(page.Items, l => Assert.Equal(ActionTypeLoggingDataContract.GetInformation, l.ActionTypeLogging));
+            Assert.All(page.Items, l => Assert.Equal(1, l.VersionNumber));
             Assert.True(page.Items[0].Id > page.Items[1].Id);
             CustomListDataContract<LoggingDataContract> last = Search(new LoggingSearchQueryParametersDataContract { QuickSearch = documentUID.ToUpperInvariant(), OrderParam = LoggingSearchOrderParamDataContract.IdCID, StartIdx = 2, EndIdx = 3 });
             Assert.False(last.HasMoreEntities);

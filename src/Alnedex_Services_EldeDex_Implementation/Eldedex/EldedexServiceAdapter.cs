@@ -57,6 +57,7 @@ namespace AlneDex.Services.EldeDex.Implementation.Eldedex
                     retDC.CertificateRequest = ent.CertificateRequest;
                 }
                 retDC.Id = ent.Id;
+                retDC.VersionNumber = ent.VersionNumber;
             }
 
             return retDC;
@@ -164,6 +165,7 @@ namespace AlneDex.Services.EldeDex.Implementation.Eldedex
                 }
                 retDC.LoggingDateTime = ent.LoggingDateTime;
                 retDC.Id = ent.Id;
+                retDC.VersionNumber = ent.VersionNumber;
             }
 
             return retDC;
